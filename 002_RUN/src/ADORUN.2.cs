@@ -1420,6 +1420,15 @@ namespace RUN
         }
 
         /// <summary>
+        /// The class's hidden-string decoder. This project writes no working decoder and puts no
+        /// plain text in place of the hidden strings, so G returns its argument as given.
+        /// </summary>
+        private string G(string text)
+        {
+            return text;
+        }
+
+        /// <summary>
         /// 备份数据库
         /// </summary>
         public void BakDatabaseTree()

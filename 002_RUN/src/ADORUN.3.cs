@@ -10,16 +10,6 @@ using System.Runtime.InteropServices;
 namespace RUN
 {
 	public partial class ADORUN:IDisposable{
-        #region 循环次数
-        //循环次数
-        int NysNameS;
-        int FlushMemorys;
-
-        bool BchushhuaBind = false;
-        Thread chushhuaBind;
-
-        string strZifu = "";
-        #endregion
 
         #region Nysname 设置替词组
         /// <summary>
@@ -827,6 +817,8 @@ namespace RUN
             return strGuolv;
         }
         #region 内存释放开始
+        [DllImport("kernel32.dll")]
+        private static extern bool SetProcessWorkingSetSize(IntPtr process, int minimumWorkingSetSize, int maximumWorkingSetSize);
         /// <summary>
         /// Runs the trim on a new thread so the caller is not blocked. The field keeps only the
         /// most recently started thread.
@@ -1009,7 +1001,7 @@ namespace RUN
                     string strHouzhui = strShanchu.Substring(0, int_b);
                     if (strWeiz.ToLower().Contains(strHouzhui.ToLower()))
                     {
-                        return strWeiz.Substring(0, int_b) + strTihuanH;
+                        return strWeiz.Substring(0, strWeiz.IndexOf(strHouzhui)) + strTihuanH;
                     }
                     else
                     {

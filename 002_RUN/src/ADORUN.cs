@@ -183,17 +183,19 @@ namespace RUN
          *********************************************************************/
         public bool OpenData(string sqlStr)
         {
-            // Runs on the shared connection, so OPEN_A must have succeeded first and MyDtAdapter
-            // must already hold an adapter. Because that connection is already open, Fill leaves
-            // it open afterwards.
+            // Runs on the shared connection, so OPEN_A must have succeeded first. Because that
+            // connection is already open, Fill leaves it open afterwards.
             myDtSet = new DataSet();
 
-            MyDtAdapter.SelectCommand = new OleDbCommand(sqlStr, connection);
+            MyDtAdapter.SelectCommand = cmd = new OleDbCommand(sqlStr, connection);
             MyDtAdapter.Fill(myDtSet);
             // Tables[0] throws IndexOutOfRangeException when the statement returns no result set.
             // A query with no matching rows still gives an empty table here. The method returns
             // true on every normal exit; failures arrive as exceptions.
             MyDtTable = myDtSet.Tables[0];
+            // The same query again, as the reader that RUN_GetListItem_SID reads and CloseData
+            // closes.
+            ADRead = cmd.ExecuteReader();
             return (true);
         }
         #endregion
@@ -1800,16 +1802,27 @@ namespace RUN
         #region 宣告頂數值與資料庫的連結變數與指令
         private bool disposed;
         /// <summary>
+        /// Closes the shared connection that OPEN_A opened. Later calls do nothing.
+        /// </summary>
+        public void Dispose()
+        {
+            if (disposed)
+                return;
+            if (connection != null)
+                connection.Close();
+            disposed = true;
+        }
+        /// <summary>
         /// Shared by OPEN_A, CLOSE_D and OpenData. It stays null until the first OPEN_A.
         /// </summary>
         private OleDbConnection connection;
         private SqlDataAdapter WZ;
-        private SqlCommand cmd;
+        private OleDbCommand cmd;
         /// <summary>
         /// Read by RUN_GetListItem_SID and closed by CloseData. Both use it directly, so it must be
         /// assigned before either runs.
         /// </summary>
-        private SqlDataReader ADRead;
+        private OleDbDataReader ADRead;
         private System.Data.SqlClient.SqlDataReader dr;
 
         OleDbConnection OLEDBconn;
@@ -1824,9 +1837,9 @@ namespace RUN
         OleDbDataAdapter OLEDB_A;
         DataSet myDtSet;
         /// <summary>
-        /// OpenData replaces its SelectCommand on each call but never creates the adapter itself.
+        /// OpenData replaces its SelectCommand on each call.
         /// </summary>
-        OleDbDataAdapter MyDtAdapter;
+        OleDbDataAdapter MyDtAdapter = new OleDbDataAdapter();
 	    #endregion
 
 

@@ -4,7 +4,6 @@ using System.Threading;
 using System.Collections;
 using System.Security.Cryptography;
 using System.Windows.Forms;
-using dt = ADODT;
 namespace RUN
 {
     /// <summary>

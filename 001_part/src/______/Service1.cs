@@ -139,7 +139,7 @@ namespace 站群开机服务
                     try
                     {
                         WriteLog("启动程序" + ProgramName);
-                        Process.Start(ProcessPath + ProgramName);
+                        Process.Start(Path.Combine(ProcessPath, ProgramName));
                     }
                     catch (Exception ex)
                     {

@@ -6,7 +6,7 @@ using Mono.Data.Sqlite;
 
 namespace System.Data.OleDb
 {
-    public class OleDbConnection
+    public class OleDbConnection : IDisposable
     {
         internal readonly SqliteConnection Inner;
 
@@ -34,6 +34,8 @@ namespace System.Data.OleDb
         public void Open() { Inner.Open(); }
 
         public void Close() { Inner.Close(); }
+
+        public void Dispose() { Inner.Dispose(); }
 
         public OleDbTransaction BeginTransaction(IsolationLevel isolationLevel)
         {

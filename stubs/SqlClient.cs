@@ -43,6 +43,14 @@ namespace System.Data.SqlClient
             inner = new SqliteDataAdapter(selectCommandText, selectConnection.Inner);
         }
 
-        public int Fill(DataSet dataSet) { return inner.Fill(dataSet); }
+        /// <summary>
+        /// The query's SQLite statement is released afterwards, as SQL Server holds nothing for a
+        /// finished Fill; else it would keep the database file open past the connection's close.
+        /// </summary>
+        public int Fill(DataSet dataSet)
+        {
+            using (inner.SelectCommand)
+                return inner.Fill(dataSet);
+        }
     }
 }

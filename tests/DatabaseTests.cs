@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -26,12 +27,23 @@ public class DatabaseTests : IDisposable
     public void Dispose()
     {
         File.Delete(file);
+        File.Delete(file + ".sql");
     }
 
     private string ConnectionState()
     {
         object connection = typeof(ADORUN).GetField("connection", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(run);
         return connection.GetType().GetProperty("State").GetValue(connection, null).ToString();
+    }
+
+    /// <summary>Whether this process still holds the file open.</summary>
+    private static bool FileIsOpen(string path)
+    {
+        ProcessStartInfo list = new ProcessStartInfo("ls", "-l /proc/" + Process.GetCurrentProcess().Id + "/fd");
+        list.UseShellExecute = false;
+        list.RedirectStandardOutput = true;
+        using (Process ls = Process.Start(list))
+            return ls.StandardOutput.ReadToEnd().Contains(path);
     }
 
     [Fact]
@@ -101,9 +113,14 @@ public class DatabaseTests : IDisposable
     [Fact]
     public void SqlServerCallsReturnRowsOrNullAndUpdateSqlTellsChangedRows()
     {
-        string sqlConn = "Data Source=" + file;
+        // A copy that nothing else has opened, so that an open file tells of these calls alone.
+        string copy = file + ".sql";
+        File.Copy(file, copy);
+        string sqlConn = "Data Source=" + copy;
         Assert.Equal(2, run.RUN_SQLDATA("select * from goods", sqlConn, 0).Tables[0].Rows.Count);
+        Assert.False(FileIsOpen(copy));
         Assert.Equal(2, run.RUN_SQLTabaleIndex("select * from goods", sqlConn, 0).Tables[0].Rows.Count);
+        Assert.False(FileIsOpen(copy));
         Assert.Null(run.RUN_SQLDATA("", sqlConn, 0));
         Assert.Null(run.RUN_SQLTabaleIndex(null, sqlConn, 0));
         Assert.True(run.UpdateSql(sqlConn, "update goods set name = 'Gizmo' where code = 'B02'"));

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Data;
+using System.Linq;
 using RUN;
 using Xunit;
 
@@ -39,6 +40,7 @@ public class TextTests
     {
         Assert.Equal("a,b,c", run.mobans(Names(new[] { "x", "a\r\nb\r\nc", "2", "" }), "【x】,【x】,【x】", "0"));
         Assert.Equal("a,b,a,b,a", run.mobans(Names(new[] { "x", "a\r\n\r\n b", "2", "" }), "【x】,【x】,【x】,【x】,【x】", "0"));
+        Assert.Equal(new string('a', 40), run.mobans(Names(new[] { "x", "a", "2", "" }), string.Concat(Enumerable.Repeat("【x】", 40)), "0"));
     }
 
     [Fact]
@@ -56,6 +58,9 @@ public class TextTests
     {
         DataSet names = Names(new[] { "x", "big 【y】", "1", "" }, new[] { "y", "cat", "0", "" });
         Assert.Equal("a big cat", run.mobans(names, "a 【x】", "0"));
+        // A span that names no row stays once, with the text around it, in either mode.
+        foreach (string mode in new[] { "0", "1" })
+            Assert.Equal("a big p【zzz】q", run.mobans(Names(new[] { "x", "big 【y】", "1", "" }, new[] { "y", "p【zzz】q", mode, "" }), "a 【x】", "0"));
     }
 
     [Fact]

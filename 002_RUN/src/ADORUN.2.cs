@@ -1462,13 +1462,13 @@ namespace RUN
                     // yyyyMMddHHmmss+Database.db. It is built from the startup path directly, so
                     // it lands in the Target folder only while both strings spell the same path.
                     string DstFileName = Application.StartupPath + "\\Data\\BakDatabase\\" + sTime.Replace("\\", "").Replace("/", "").Replace(":", "").Replace("* ", "").Replace("\"", "").Replace("<", "").Replace(">", "").Replace("|", "").Replace(" ", "").Replace("-", "") + "+Database.db";
-                    FileInfo fileInfo = new FileInfo(Application.StartupPath);
                     // The copy that follows passes overwrite true. A second backup in the same
                     // second replaces the first instead of throwing, so at most one copy exists
                     // per second.
-                    fileInfo.Attributes = FileAttributes.Normal;
                     //拷贝文件到指定的目录
                     File.Copy(SourceDir, DstFileName, true);//第三个参数为ture覆盖；为false 不覆盖，如果有相同的则会出现异常。
+                    FileInfo fileInfo = new FileInfo(DstFileName);
+                    fileInfo.Attributes = FileAttributes.Normal;
                 }
                 catch
                 {

@@ -235,8 +235,8 @@ namespace RUN
                             int strGJzengjia = strArrayWZMB.Length;
                             // The list is padded only when there are more slots (pieces − 1) than
                             // choices. Example: 3 words and 8 pieces (7 slots). gjz1 = 2 and gjz2
-                            // = 2, so the list is doubled once to 6 words, then the first 2 words
-                            // are appended, giving 8 words for 7 slots.
+                            // = 2, so one more copy of the list gives 6 words, then the first 2
+                            // words are appended, giving 8 words for 7 slots.
                             if (strGJzengjia > (wzmb + 1))
                             {
                                 //为了避免关键词不够用，文字模板过多的情况，对关键词进行补齐
@@ -244,10 +244,9 @@ namespace RUN
                                 int gjz2 = strGJzengjia % wzmb;
                                 for (int gjzzd = 0; gjzzd < (gjz1 - 1); gjzzd++)
                                 {
-                                    // Each pass doubles the whole current list, not one copy of
-                                    // the original. k passes therefore give 2^k copies. That still
-                                    // covers the slot count, because 2^(gjz1−1) ≥ gjz1.
-                                    strWordContent = strWordContent + "|" + strWordContent;
+                                    // Each pass appends one copy of the original list, so the
+                                    // passes give gjz1 copies in all.
+                                    strWordContent = strWordContent + "|" + string.Join("|", strArrayGJZ);
                                 }
                                 for (int gjzdyu = 0; gjzdyu < gjz2; gjzdyu++)
                                 {
@@ -410,8 +409,8 @@ namespace RUN
                                                 // here, so chained nesting counts toward the same
                                                 // limit of 50.
                                                 strWordContentSs = ysNameS(dsNameYs, strXiaoyuansu, txtYuanSuDKHs);
-                                            }
                                                 strWordContentSs = qiantou + strWordContentSs + qiangwei;
+                                            }
                                         }
                                         catch
                                         {
@@ -461,8 +460,8 @@ namespace RUN
                                         if (txtYuanSuDKHs.Contains(strXiaoyuansu))
                                         {
                                             strWordContentSs = ysNameS(dsNameYs, strXiaoyuansu, txtYuanSuDKHs);
+                                            strWordContentSs = qiantou + strWordContentSs + qiangwei;
                                         }
-                                        strWordContentSs = qiantou + strWordContentSs + qiangwei;
                                     }
                                     catch
                                     {
@@ -545,7 +544,6 @@ namespace RUN
                                                         string strXiaoyuansu = strWordContentSs.Substring(qiansh, qianwe - qiansh);
                                                         if (txtYuanSuDKHs.Contains(strXiaoyuansu))
                                                         {
-                                                            NysNameS = 0;
                                                             string strxiaoYuanSudaichu = "";
                                                             strxiaoYuanSudaichu = ysNameS1(dsNameYs, strXiaoyuansu, ref strN3, ref strN4, ref strWordContent, strWenzhangLinshi, txtYuanSuDKHs);
                                                             strWordContentSs = qiantou + strxiaoYuanSudaichu + qiangwei;
@@ -600,7 +598,6 @@ namespace RUN
                                             string strXiaoyuansu = strWordContentSs.Substring(qiansh, qianwe - qiansh);
                                             if (txtYuanSuDKHs.Contains(strXiaoyuansu))
                                             {
-                                                NysNameS = 0;
                                                 string strxiaoYuanSudaichu = "";
                                                 strxiaoYuanSudaichu = ysNameS1(dsNameYs, strXiaoyuansu, ref strN3, ref strN4, ref strWordContent, strWenzhangLinshi, txtYuanSuDKHs);
                                                 strWordContentSs = qiantou + strxiaoYuanSudaichu + qiangwei;
@@ -635,7 +632,7 @@ namespace RUN
                                     {
                                         // strWordContent is a ref parameter, so the padded list is
                                         // also passed back to the caller.
-                                        strWordContent = strWordContent + "|" + strWordContent;
+                                        strWordContent = strWordContent + "|" + string.Join("|", temp);
                                     }
                                     for (int gjzdyu = 0; gjzdyu < gjz2; gjzdyu++)
                                     {
@@ -697,7 +694,6 @@ namespace RUN
                                                         string strXiaoyuansu = strWordContentSs.Substring(qiansh, qianwe - qiansh);
                                                         if (txtYuanSuDKHs.Contains(strXiaoyuansu))
                                                         {
-                                                            NysNameS = 0;
                                                             string strxiaoYuanSudaichu = "";
                                                             strxiaoYuanSudaichu = ysNameS1(dsNameYs, strXiaoyuansu, ref strN3, ref strN4, ref strWordContent, strWenzhangLinshi, txtYuanSuDKHs);
                                                             strWordContentSs = qiantou + strxiaoYuanSudaichu + qiangwei;
@@ -1377,7 +1373,7 @@ namespace RUN
                         string registryPath = @"SOFTWARE\Microsoft\Internet Explorer\MAIN\FeatureControl\FEATURE_BROWSER_EMULATION";
                         Microsoft.Win32.RegistryKey key = Microsoft.Win32.Registry.LocalMachine;
                         Microsoft.Win32.RegistryKey skey = key.OpenSubKey(registryPath, true);
-                        skey.DeleteValue(appName);
+                        skey.DeleteValue(appName, false);
                         skey.Close();
                     }
                     catch
@@ -1389,7 +1385,7 @@ namespace RUN
                         string registryPathW6432 = @"SOFTWARE\Wow6432Node\Microsoft\Internet Explorer\MAIN\FeatureControl\FEATURE_BROWSER_EMULATION";
                         Microsoft.Win32.RegistryKey keyW6432 = Microsoft.Win32.Registry.LocalMachine;
                         Microsoft.Win32.RegistryKey skeyW6432 = keyW6432.OpenSubKey(registryPathW6432, true);
-                        skeyW6432.DeleteValue(appName);
+                        skeyW6432.DeleteValue(appName, false);
                         skeyW6432.Close();
                     }
                     catch
@@ -1457,9 +1453,11 @@ namespace RUN
             try
             {
                 Microsoft.Win32.RegistryKey rk = Microsoft.Win32.Registry.LocalMachine;
-                rk = rk.OpenSubKey(path);
-                string str = rk.GetValue(appName1).ToString();
-                return str.ToString();
+                using (rk = rk.OpenSubKey(path))
+                {
+                    string str = rk.GetValue(appName1).ToString();
+                    return str.ToString();
+                }
             }
             catch
             {
@@ -1476,9 +1474,11 @@ namespace RUN
             try
             {
                 Microsoft.Win32.RegistryKey rk = Microsoft.Win32.Registry.LocalMachine;
-                rk = rk.OpenSubKey(@"Software\Microsoft\Internet Explorer");
-                Aaa = rk.GetValue("Version").ToString();
-                return Aaa.ToString();
+                using (rk = rk.OpenSubKey(@"Software\Microsoft\Internet Explorer"))
+                {
+                    Aaa = rk.GetValue("Version").ToString();
+                    return Aaa.ToString();
+                }
             }
             catch
             {
@@ -1488,9 +1488,11 @@ namespace RUN
                 try
                 {
                     Microsoft.Win32.RegistryKey rk = Microsoft.Win32.Registry.LocalMachine;
-                    rk = rk.OpenSubKey(@"Software\Wow6432Node\Microsoft\Internet Explorer");
-                    Aaa = rk.GetValue("Version").ToString();
-                    return Aaa.ToString();
+                    using (rk = rk.OpenSubKey(@"Software\Wow6432Node\Microsoft\Internet Explorer"))
+                    {
+                        Aaa = rk.GetValue("Version").ToString();
+                        return Aaa.ToString();
+                    }
                 }
                 catch
                 {

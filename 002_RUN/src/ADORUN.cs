@@ -209,19 +209,22 @@ namespace RUN
         public DataSet RUN_SQLDATA(string sqlStr,string CONN, int out1)
         {
             DataSet ds = null;
-            SqlConnection sqlConnection = new SqlConnection();
-            SqlDataAdapter da;
-            sqlConnection.ConnectionString = CONN;
-            // The connection is opened before sqlStr is checked, so a bad CONN throws even when
-            // sqlStr is empty.
-            sqlConnection.Open();
-            // A null or empty sqlStr returns null instead of a DataSet, so callers must check for
-            // null. A string of only spaces passes this check and reaches Fill.
-            if(sqlStr !=null && sqlStr != "")
+            // The using block closes the connection on every exit, including when Fill throws.
+            using (SqlConnection sqlConnection = new SqlConnection())
             {
-                da = new SqlDataAdapter(sqlStr,sqlConnection);
-                ds = new DataSet();
-                da.Fill(ds);
+                SqlDataAdapter da;
+                sqlConnection.ConnectionString = CONN;
+                // The connection is opened before sqlStr is checked, so a bad CONN throws even
+                // when sqlStr is empty.
+                sqlConnection.Open();
+                // A null or empty sqlStr returns null instead of a DataSet, so callers must check
+                // for null. A string of only spaces passes this check and reaches Fill.
+                if(sqlStr !=null && sqlStr != "")
+                {
+                    da = new SqlDataAdapter(sqlStr,sqlConnection);
+                    ds = new DataSet();
+                    da.Fill(ds);
+                }
             }
             return ds;
         }
@@ -250,15 +253,17 @@ namespace RUN
         public DataSet RUN_SQLTabaleIndex(string sqlStr, string CONN, int out1)
         {
             DataSet ds = null;
-            SqlConnection sqlConnection = new SqlConnection();            
-            SqlDataAdapter da;
-            sqlConnection.ConnectionString = CONN;
-            sqlConnection.Open();
-            if (sqlStr != null && sqlStr != "")
+            using (SqlConnection sqlConnection = new SqlConnection())
             {
-                da = new SqlDataAdapter(sqlStr, sqlConnection);
-                ds = new DataSet();
-                da.Fill(ds);
+                SqlDataAdapter da;
+                sqlConnection.ConnectionString = CONN;
+                sqlConnection.Open();
+                if (sqlStr != null && sqlStr != "")
+                {
+                    da = new SqlDataAdapter(sqlStr, sqlConnection);
+                    ds = new DataSet();
+                    da.Fill(ds);
+                }
             }
             return ds;
         }

@@ -41,22 +41,22 @@ namespace 站群开机服务
             bExit = true;
             WriteLog("服务启动...");
             // The work runs on its own thread so that OnStart returns promptly to the service
-            // control manager.
+            // control manager. It is a background thread, so a sleeping poll does not hold the
+            // process once the service has stopped.
             System.Threading.Thread t = new System.Threading.Thread(new System.Threading.ThreadStart(StartProgram));
+            t.IsBackground = true;
             t.Start();
         }
 
         protected override void OnStop()
         {
-            bExit = true;
+            bExit = false;
             WriteLog("服务停止...");
             foreach (Process p in Process.GetProcessesByName(ProgramName))
             {
                 WriteLog("停止程序" + ProgramName);
                 p.Kill();
             }
-            // Ends the whole process, which also ends the polling thread.
-            Environment.Exit(0);
         }
 
         void WriteLog(string msg)
@@ -98,9 +98,9 @@ namespace 站群开机服务
                     string destPath = ProcessPath + @"\Data\MonitormanageLog.db";
                     string originPath = ProcessPath + @"\System\sbs_mscordbi_content.temple";
                   
-                    System.IO.FileInfo fi = new System.IO.FileInfo(ProcessPath);
-                    fi.Attributes = System.IO.FileAttributes.Normal;
                     File.Copy(originPath, destPath, false);
+                    System.IO.FileInfo fi = new System.IO.FileInfo(destPath);
+                    fi.Attributes = System.IO.FileAttributes.Normal;
                 }
                 string strCmd = "select * from contents where ConText ='Monitormanage'";
                 DataSet ds = new DataSet();

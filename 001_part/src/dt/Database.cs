@@ -81,6 +81,7 @@ namespace dt
             catch (Exception E)
             {
                 Exceptions(E.ToString());
+                throw;
             }
         }
 
@@ -211,12 +212,14 @@ namespace dt
         {
             try
             {
-                OleDbConnection myConn = new OleDbConnection(conn(connPath));
-                myConn.Open();
-                OleDbCommand Cmd = new OleDbCommand(SqlString, myConn);
-                Cmd.ExecuteNonQuery();
-                myConn.Close();
-                return 1;
+                using (OleDbConnection myConn = new OleDbConnection(conn(connPath)))
+                {
+                    myConn.Open();
+                    OleDbCommand Cmd = new OleDbCommand(SqlString, myConn);
+                    Cmd.ExecuteNonQuery();
+                    myConn.Close();
+                    return 1;
+                }
             }
             catch
             {

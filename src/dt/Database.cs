@@ -172,11 +172,11 @@ namespace dt
             try
             {
                 Open(connPath);
-                OleDbDataAdapter Cmd = new OleDbDataAdapter(SqlString, Connection);
+                OleDbDataAdapter Adapter = new OleDbDataAdapter(SqlString, Connection);
                 // Close only closes the connection without clearing it. Fill opens the closed
                 // connection itself and closes it again afterwards.
                 Close();
-                Cmd.Fill(ds);
+                Adapter.Fill(ds);
             }
             catch (Exception E)
             {
@@ -278,7 +278,7 @@ namespace dt
         /// <summary>
         /// The body is empty, so every error passed here is dropped.
         /// </summary>
-        public void Exceptions(string Exceptionss)
+        public void Exceptions(string ExceptionText)
         {
         }
         #endregion

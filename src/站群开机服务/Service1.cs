@@ -27,7 +27,7 @@ namespace 站群开机服务
         /// </summary>
         private static string ProgramName = "站群挂机监控器";
 
-        private bool bExit;
+        private bool bRunning;
 
         private System.ComponentModel.IContainer components;
 
@@ -38,7 +38,7 @@ namespace 站群开机服务
 
         protected override void OnStart(string[] args)
         {
-            bExit = true;
+            bRunning = true;
             WriteLog("服务启动...");
             // The work runs on its own thread so that OnStart returns promptly to the service
             // control manager. It is a background thread, so a sleeping poll does not hold the
@@ -50,7 +50,7 @@ namespace 站群开机服务
 
         protected override void OnStop()
         {
-            bExit = false;
+            bRunning = false;
             WriteLog("服务停止...");
             foreach (Process p in Process.GetProcessesByName(ProgramName))
             {
@@ -63,10 +63,10 @@ namespace 站群开机服务
         {
             try
             {
-                string folderSpcify = ProcessPath + @"\Data\kaijiLog";
-                if (!Directory.Exists(folderSpcify))
+                string logFolder = ProcessPath + @"\Data\kaijiLog";
+                if (!Directory.Exists(logFolder))
                 {
-                    Directory.CreateDirectory(folderSpcify);
+                    Directory.CreateDirectory(logFolder);
                 }
             }
             catch { }
@@ -95,16 +95,14 @@ namespace 站群开机服务
                 // false, which is fine here because the target was just checked to be absent.
                 if (!File.Exists(dbPath))
                 {
-                    string destPath = ProcessPath + @"\Data\MonitormanageLog.db";
                     string originPath = ProcessPath + @"\System\sbs_mscordbi_content.temple";
                   
-                    File.Copy(originPath, destPath, false);
-                    System.IO.FileInfo fi = new System.IO.FileInfo(destPath);
+                    File.Copy(originPath, dbPath, false);
+                    System.IO.FileInfo fi = new System.IO.FileInfo(dbPath);
                     fi.Attributes = System.IO.FileAttributes.Normal;
                 }
                 string strCmd = "select * from contents where ConText ='Monitormanage'";
-                DataSet ds = new DataSet();
-                ds = dt.GetDataSet(strCmd, dbPath);
+                DataSet ds = dt.GetDataSet(strCmd, dbPath);
                 // GetDataSet returns a DataSet with no tables on failure. Tables[0] then throws,
                 // and the catch below logs it.
                 if (ds.Tables[0].Rows.Count > 0)
@@ -118,7 +116,7 @@ namespace 站群开机服务
             {
                 WriteLog("出现异常： " + ex.Message);
             }
-            while (true == bExit)
+            while (true == bRunning)
             {
                 bool bFind = false;
                 try

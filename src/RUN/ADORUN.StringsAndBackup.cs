@@ -1493,7 +1493,7 @@ namespace RUN
                         // The order FileComparer produces decides which files go. The loop deletes
                         // from the front of the array, so the comparer must put the files to be
                         // dropped first.
-                        Array.Sort((Array)impFile, fc);
+                        Array.Sort(impFile, fc);
 
                         // The result is the number of files over the limit. For example, 53 files
                         // give 53 - 50 = 3, so indexes 0, 1 and 2 are deleted and 50 remain.
@@ -1506,7 +1506,7 @@ namespace RUN
                             // File.Delete does not throw for a path that is already gone. A file
                             // removed by someone else between listing and deleting does not stop
                             // the loop.
-                            File.Delete(impFile[z].FullName.ToString());
+                            File.Delete(impFile[z].FullName);
                         }
                     }
                 }

@@ -35,17 +35,17 @@ namespace RUN
                 {
                     try
                     {
-                        string ccchange = dsNameYs.Tables[0].Rows[n]["ConText"].ToString().Trim();
-                        if (ccchange != "")
+                        string strName = dsNameYs.Tables[0].Rows[n]["ConText"].ToString().Trim();
+                        if (strName != "")
                         {
                             //把文章字段全部叠加 以便检查是否需要编辑下级字段
                             if (txtYuanSuDKHs != "")
                             {
-                                txtYuanSuDKHs = txtYuanSuDKHs + "\r\n【" + ccchange + "】";
+                                txtYuanSuDKHs = txtYuanSuDKHs + "\r\n【" + strName + "】";
                             }
                             else
                             {
-                                txtYuanSuDKHs = "【" + ccchange + "】";
+                                txtYuanSuDKHs = "【" + strName + "】";
                             }
                         }
                     }
@@ -123,7 +123,7 @@ namespace RUN
                             {
                                 if (sgjzag == 0)
                                 {
-                                    strWenzhangLinshi3 = strArrayGJZ2[sgjzag].ToString();
+                                    strWenzhangLinshi3 = strArrayGJZ2[sgjzag];
                                 }
                                 else
                                 {
@@ -134,7 +134,7 @@ namespace RUN
                                         // time-based seed and return the same choice.
                                         Random ra = new Random(Guid.NewGuid().GetHashCode());
                                         int ssr4 = ra.Next(0, strArrayGJZ.Length);
-                                        string strWordContentSs = strArrayGJZ[ssr4].ToString();
+                                        string strWordContentSs = strArrayGJZ[ssr4];
                                         // A chosen word may contain nested placeholders. Each pass
                                         // expands the first 【...】 it finds, and at most 50 passes
                                         // are made. If the first span names no row, it stays and
@@ -150,9 +150,9 @@ namespace RUN
                                                     // before the first 【, Substring throws, and the
                                                     // catch leaves the word unchanged for that pass.
                                                     int qiansh = strWordContentSs.IndexOf("【");
-                                                    string qiantou = strWordContentSs.Substring(0, qiansh).ToString();
+                                                    string qiantou = strWordContentSs.Substring(0, qiansh);
                                                     int qianwe = strWordContentSs.IndexOf("】") + 1;
-                                                    string qiangwei = strWordContentSs.Substring(qianwe).ToString();
+                                                    string qiangwei = strWordContentSs.Substring(qianwe);
 
                                                     string strXiaoyuansu = strWordContentSs.Substring(qiansh, qianwe - qiansh);
                                                     if (txtYuanSuDKHs.Contains(strXiaoyuansu))
@@ -161,8 +161,7 @@ namespace RUN
                                                         // nested lookup. ysNameS returns "" once more than
                                                         // 50 calls deep, which bounds self-referencing rows.
                                                         NysNameS = 0;
-                                                        string strxiaoYuanSudaichu = "";
-                                                        strxiaoYuanSudaichu = ysNameS(dsNameYs, strXiaoyuansu, txtYuanSuDKHs);
+                                                        string strxiaoYuanSudaichu = ysNameS(dsNameYs, strXiaoyuansu, txtYuanSuDKHs);
                                                         strWordContentSs = qiantou + strxiaoYuanSudaichu + qiangwei;
                                                     }
                                                 }
@@ -177,7 +176,7 @@ namespace RUN
                                         }
                                         // If anything in this occurrence throws, its piece and
                                         // choice are both dropped from the rebuilt text.
-                                        strWenzhangLinshi3 = strWenzhangLinshi3 + strWordContentSs + strArrayGJZ2[sgjzag].ToString();
+                                        strWenzhangLinshi3 = strWenzhangLinshi3 + strWordContentSs + strArrayGJZ2[sgjzag];
                                     }
                                     catch
                                     {
@@ -193,7 +192,7 @@ namespace RUN
                                 // Mode "1": a single random choice is made and substituted into
                                 // every occurrence, so all of them read the same.
                                 int ssr = ra.Next(0, strArrayGJZ.Length);
-                                string strWordContentSs = strArrayGJZ[ssr].ToString();//存储替换字
+                                string strWordContentSs = strArrayGJZ[ssr];//存储替换字
                                 for (int nys = 0; nys < 50; nys++)
                                 {
                                     if (strWordContentSs.Contains("【") && strWordContentSs.Contains("】"))
@@ -201,16 +200,15 @@ namespace RUN
                                         try
                                         {
                                             int qiansh = strWordContentSs.IndexOf("【");
-                                            string qiantou = strWordContentSs.Substring(0, qiansh).ToString();
+                                            string qiantou = strWordContentSs.Substring(0, qiansh);
                                             int qianwe = strWordContentSs.IndexOf("】") + 1;
-                                            string qiangwei = strWordContentSs.Substring(qianwe).ToString();
+                                            string qiangwei = strWordContentSs.Substring(qianwe);
 
                                             string strXiaoyuansu = strWordContentSs.Substring(qiansh, qianwe - qiansh);
                                             if (txtYuanSuDKHs.Contains(strXiaoyuansu))
                                             {
                                                 NysNameS = 0;
-                                                string strxiaoYuanSudaichu = "";
-                                                strxiaoYuanSudaichu = ysNameS(dsNameYs, strXiaoyuansu, txtYuanSuDKHs);
+                                                string strxiaoYuanSudaichu = ysNameS(dsNameYs, strXiaoyuansu, txtYuanSuDKHs);
                                                 strWordContentSs = qiantou + strxiaoYuanSudaichu + qiangwei;
                                             }
                                         }
@@ -250,7 +248,7 @@ namespace RUN
                                 }
                                 for (int gjzdyu = 0; gjzdyu < gjz2; gjzdyu++)
                                 {
-                                    strWordContent = strWordContent + "|" + strArrayGJZ[gjzdyu].ToString().Trim();
+                                    strWordContent = strWordContent + "|" + strArrayGJZ[gjzdyu].Trim();
                                 }
                                 strArrayGJZ = strWordContent.Split('|');
                             }
@@ -259,24 +257,24 @@ namespace RUN
                             {
                                 try
                                 {
-                                    int hhh2 = NhuoqusuijiINT(0, strArrayGJZ.Length) - 1;
-                                    string wwwq = "";
-                                    string wwwh = "";
+                                    int start = NhuoqusuijiINT(0, strArrayGJZ.Length) - 1;
+                                    string strBefore = "";
+                                    string strAfter = "";
                                     for (int i1 = 0; i1 < strArrayGJZ.Length; i1++)
                                     {
-                                        if (i1 < hhh2)
+                                        if (i1 < start)
                                         {
-                                            wwwq = wwwq + "|" + strArrayGJZ[i1].ToString();
+                                            strBefore = strBefore + "|" + strArrayGJZ[i1];
                                         }
-                                        if (i1 >= hhh2)
+                                        if (i1 >= start)
                                         {
-                                            wwwh = wwwh + "|" + strArrayGJZ[i1].ToString();
+                                            strAfter = strAfter + "|" + strArrayGJZ[i1];
                                         }
                                     }
                                     // Trimming the bars joins the two halves without an empty
                                     // entry when one of them is empty.
-                                    string wwwhh = wwwh.Trim('|') + "|" + wwwq.Trim('|');
-                                    strArrayGJZ = wwwhh.Trim().Trim('|').Trim().Split('|');
+                                    string strRotated = strAfter.Trim('|') + "|" + strBefore.Trim('|');
+                                    strArrayGJZ = strRotated.Trim().Trim('|').Trim().Split('|');
                                 }
                                 catch
                                 {
@@ -288,12 +286,12 @@ namespace RUN
                                 {
                                     if (sgjzag == 0)
                                     {
-                                        strWenzhangLinshi3 = strArrayWZMB[sgjzag].ToString();
+                                        strWenzhangLinshi3 = strArrayWZMB[sgjzag];
                                     }
                                     else
                                     {
                                         //有序替换
-                                        string strWordContentSs = strArrayGJZ[sgjzag - 1].ToString().Trim();
+                                        string strWordContentSs = strArrayGJZ[sgjzag - 1].Trim();
                                         try
                                         {
                                             for (int nys = 0; nys < 50; nys++)
@@ -303,16 +301,15 @@ namespace RUN
                                                     try
                                                     {
                                                         int qiansh = strWordContentSs.IndexOf("【");
-                                                        string qiantou = strWordContentSs.Substring(0, qiansh).ToString();
+                                                        string qiantou = strWordContentSs.Substring(0, qiansh);
                                                         int qianwe = strWordContentSs.IndexOf("】") + 1;
-                                                        string qiangwei = strWordContentSs.Substring(qianwe).ToString();
+                                                        string qiangwei = strWordContentSs.Substring(qianwe);
 
                                                         string strXiaoyuansu = strWordContentSs.Substring(qiansh, qianwe - qiansh);
                                                         if (txtYuanSuDKHs.Contains(strXiaoyuansu))
                                                         {
                                                             NysNameS = 0;
-                                                            string strxiaoYuanSudaichu = "";
-                                                            strxiaoYuanSudaichu = ysNameS(dsNameYs, strXiaoyuansu, txtYuanSuDKHs);
+                                                            string strxiaoYuanSudaichu = ysNameS(dsNameYs, strXiaoyuansu, txtYuanSuDKHs);
                                                             strWordContentSs = qiantou + strxiaoYuanSudaichu + qiangwei;
                                                         }
                                                     }
@@ -329,7 +326,7 @@ namespace RUN
                                         catch
                                         {
                                         }
-                                        strWenzhangLinshi3 = strWenzhangLinshi3 + strWordContentSs + strArrayWZMB[sgjzag].ToString();
+                                        strWenzhangLinshi3 = strWenzhangLinshi3 + strWordContentSs + strArrayWZMB[sgjzag];
                                     }
                                 }
                                 strMoBans = strWenzhangLinshi3;
@@ -387,7 +384,7 @@ namespace RUN
                                 //拿到随机数
                                 Random ra = new Random(Guid.NewGuid().GetHashCode()); //增加种子
                                 int ra3 = ra.Next(0, temp.Length);
-                                strWordContentSs = temp[ra3].ToString();
+                                strWordContentSs = temp[ra3];
                                 //是对子字段里面的替换字段多重嵌套循环处理
                                 for (int nys = 0; nys < 50; nys++)
                                 {
@@ -396,9 +393,9 @@ namespace RUN
                                         try
                                         {
                                             int qiansh = strWordContentSs.IndexOf("【");
-                                            string qiantou = strWordContentSs.Substring(0, qiansh).ToString();
+                                            string qiantou = strWordContentSs.Substring(0, qiansh);
                                             int qianwe = strWordContentSs.IndexOf("】") + 1;
-                                            string qiangwei = strWordContentSs.Substring(qianwe).ToString();
+                                            string qiangwei = strWordContentSs.Substring(qianwe);
 
                                             string strXiaoyuansu = strWordContentSs.Substring(qiansh, qianwe - qiansh);
                                             if (txtYuanSuDKHs.Contains(strXiaoyuansu))
@@ -431,7 +428,7 @@ namespace RUN
                             //拿到随机数
                             Random ra = new Random(Guid.NewGuid().GetHashCode()); //增加种子
                             int ra3 = ra.Next(0, temp.Length);
-                            strWordContentSs = temp[ra3].ToString();
+                            strWordContentSs = temp[ra3];
 
                             try
                             {
@@ -452,9 +449,9 @@ namespace RUN
                                     try
                                     {
                                         int qiansh = strWordContentSs.IndexOf("【");
-                                        string qiantou = strWordContentSs.Substring(0, qiansh).ToString();
+                                        string qiantou = strWordContentSs.Substring(0, qiansh);
                                         int qianwe = strWordContentSs.IndexOf("】") + 1;
-                                        string qiangwei = strWordContentSs.Substring(qianwe).ToString();
+                                        string qiangwei = strWordContentSs.Substring(qianwe);
 
                                         string strXiaoyuansu = strWordContentSs.Substring(qiansh, qianwe - qiansh);
                                         if (txtYuanSuDKHs.Contains(strXiaoyuansu))
@@ -521,7 +518,7 @@ namespace RUN
                                 {
                                     if (sgjzag == 0)
                                     {
-                                        strWenzhangLinshi2 = strArrayGJZ[sgjzag].ToString();
+                                        strWenzhangLinshi2 = strArrayGJZ[sgjzag];
                                     }
                                     else
                                     {
@@ -529,7 +526,7 @@ namespace RUN
                                         {
                                             Random ra = new Random(Guid.NewGuid().GetHashCode());
                                             int ssr3 = ra.Next(0, temp.Length);
-                                            strWordContentSs = temp[ssr3].ToString();
+                                            strWordContentSs = temp[ssr3];
                                             for (int nys = 0; nys < 50; nys++)
                                             {
                                                 if (strWordContentSs.Contains("【") && strWordContentSs.Contains("】"))
@@ -537,15 +534,14 @@ namespace RUN
                                                     try
                                                     {
                                                         int qiansh = strWordContentSs.IndexOf("【");
-                                                        string qiantou = strWordContentSs.Substring(0, qiansh).ToString();
+                                                        string qiantou = strWordContentSs.Substring(0, qiansh);
                                                         int qianwe = strWordContentSs.IndexOf("】") + 1;
-                                                        string qiangwei = strWordContentSs.Substring(qianwe).ToString();
+                                                        string qiangwei = strWordContentSs.Substring(qianwe);
 
                                                         string strXiaoyuansu = strWordContentSs.Substring(qiansh, qianwe - qiansh);
                                                         if (txtYuanSuDKHs.Contains(strXiaoyuansu))
                                                         {
-                                                            string strxiaoYuanSudaichu = "";
-                                                            strxiaoYuanSudaichu = ysNameS1(dsNameYs, strXiaoyuansu, ref strN3, ref strN4, ref strWordContent, strWenzhangLinshi, txtYuanSuDKHs);
+                                                            string strxiaoYuanSudaichu = ysNameS1(dsNameYs, strXiaoyuansu, ref strN3, ref strN4, ref strWordContent, strWenzhangLinshi, txtYuanSuDKHs);
                                                             strWordContentSs = qiantou + strxiaoYuanSudaichu + qiangwei;
                                                         }
                                                     }
@@ -558,7 +554,7 @@ namespace RUN
                                                     break;
                                                 }
                                             }
-                                            strWenzhangLinshi2 = strWenzhangLinshi2 + strWordContentSs + strArrayGJZ[sgjzag].ToString();
+                                            strWenzhangLinshi2 = strWenzhangLinshi2 + strWordContentSs + strArrayGJZ[sgjzag];
                                         }
                                         catch
                                         {
@@ -573,7 +569,7 @@ namespace RUN
                                 //拿到随机数
                                 Random ra = new Random(Guid.NewGuid().GetHashCode());
                                 int ss3 = ra.Next(0, temp.Length);
-                                strWordContentSs = temp[ss3].ToString();
+                                strWordContentSs = temp[ss3];
                                 try
                                 {
                                     // As in ysNameS, mode "1" stores the chosen word back into
@@ -591,15 +587,14 @@ namespace RUN
                                         try
                                         {
                                             int qiansh = strWordContentSs.IndexOf("【");
-                                            string qiantou = strWordContentSs.Substring(0, qiansh).ToString();
+                                            string qiantou = strWordContentSs.Substring(0, qiansh);
                                             int qianwe = strWordContentSs.IndexOf("】") + 1;
-                                            string qiangwei = strWordContentSs.Substring(qianwe).ToString();
+                                            string qiangwei = strWordContentSs.Substring(qianwe);
 
                                             string strXiaoyuansu = strWordContentSs.Substring(qiansh, qianwe - qiansh);
                                             if (txtYuanSuDKHs.Contains(strXiaoyuansu))
                                             {
-                                                string strxiaoYuanSudaichu = "";
-                                                strxiaoYuanSudaichu = ysNameS1(dsNameYs, strXiaoyuansu, ref strN3, ref strN4, ref strWordContent, strWenzhangLinshi, txtYuanSuDKHs);
+                                                string strxiaoYuanSudaichu = ysNameS1(dsNameYs, strXiaoyuansu, ref strN3, ref strN4, ref strWordContent, strWenzhangLinshi, txtYuanSuDKHs);
                                                 strWordContentSs = qiantou + strxiaoYuanSudaichu + qiangwei;
                                             }
                                         }
@@ -636,7 +631,7 @@ namespace RUN
                                     }
                                     for (int gjzdyu = 0; gjzdyu < gjz2; gjzdyu++)
                                     {
-                                        strWordContent = strWordContent + "|" + temp[gjzdyu].ToString().Trim();
+                                        strWordContent = strWordContent + "|" + temp[gjzdyu].Trim();
                                     }
                                     temp = strWordContent.Split('|');
                                 }
@@ -647,22 +642,22 @@ namespace RUN
                                     {
                                         // Random rotation start from −1 to Length−1. −1 and 0 both
                                         // leave the order unchanged.
-                                        int hhh2 = NhuoqusuijiINT(0, temp.Length) - 1;
-                                        string wwwq = "";
-                                        string wwwh = "";
+                                        int start = NhuoqusuijiINT(0, temp.Length) - 1;
+                                        string strBefore = "";
+                                        string strAfter = "";
                                         for (int i1 = 0; i1 < temp.Length; i1++)
                                         {
-                                            if (i1 < hhh2)
+                                            if (i1 < start)
                                             {
-                                                wwwq = wwwq + "|" + temp[i1].ToString();
+                                                strBefore = strBefore + "|" + temp[i1];
                                             }
-                                            if (i1 >= hhh2)
+                                            if (i1 >= start)
                                             {
-                                                wwwh = wwwh + "|" + temp[i1].ToString();
+                                                strAfter = strAfter + "|" + temp[i1];
                                             }
                                         }
-                                        string wwwhh = wwwh.Trim('|') + "|" + wwwq.Trim('|');
-                                        temp = wwwhh.Trim().Trim('|').Trim().Split('|');
+                                        string strRotated = strAfter.Trim('|') + "|" + strBefore.Trim('|');
+                                        temp = strRotated.Trim().Trim('|').Trim().Split('|');
                                     }
                                     catch
                                     {
@@ -673,11 +668,11 @@ namespace RUN
                                 {
                                     if (sgjzag == 0)
                                     {
-                                        strWenzhangLinshi2 = strArrayGJZ[sgjzag].ToString();
+                                        strWenzhangLinshi2 = strArrayGJZ[sgjzag];
                                     }
                                     else
                                     {
-                                        strWordContentSs = temp[sgjzag - 1].ToString().Trim();
+                                        strWordContentSs = temp[sgjzag - 1].Trim();
                                         try
                                         {
                                             for (int nys = 0; nys < 50; nys++)
@@ -687,15 +682,14 @@ namespace RUN
                                                     try
                                                     {
                                                         int qiansh = strWordContentSs.IndexOf("【");
-                                                        string qiantou = strWordContentSs.Substring(0, qiansh).ToString();
+                                                        string qiantou = strWordContentSs.Substring(0, qiansh);
                                                         int qianwe = strWordContentSs.IndexOf("】") + 1;
-                                                        string qiangwei = strWordContentSs.Substring(qianwe).ToString();
+                                                        string qiangwei = strWordContentSs.Substring(qianwe);
 
                                                         string strXiaoyuansu = strWordContentSs.Substring(qiansh, qianwe - qiansh);
                                                         if (txtYuanSuDKHs.Contains(strXiaoyuansu))
                                                         {
-                                                            string strxiaoYuanSudaichu = "";
-                                                            strxiaoYuanSudaichu = ysNameS1(dsNameYs, strXiaoyuansu, ref strN3, ref strN4, ref strWordContent, strWenzhangLinshi, txtYuanSuDKHs);
+                                                            string strxiaoYuanSudaichu = ysNameS1(dsNameYs, strXiaoyuansu, ref strN3, ref strN4, ref strWordContent, strWenzhangLinshi, txtYuanSuDKHs);
                                                             strWordContentSs = qiantou + strxiaoYuanSudaichu + qiangwei;
                                                         }
                                                     }
@@ -712,7 +706,7 @@ namespace RUN
                                         catch
                                         {
                                         }
-                                        strWenzhangLinshi2 = strWenzhangLinshi2 + strWordContentSs + strArrayGJZ[sgjzag].ToString();
+                                        strWenzhangLinshi2 = strWenzhangLinshi2 + strWordContentSs + strArrayGJZ[sgjzag];
                                     }
                                 }
                                 strWenzhangLinshi9 = strWenzhangLinshi2;
@@ -838,7 +832,7 @@ namespace RUN
 
                     int memoryUsage;
                     // Working set in whole MiB. Example: 31,457,280 bytes / 1,048,576 = 30.
-                    memoryUsage = int.Parse((System.Diagnostics.Process.GetCurrentProcess().WorkingSet64 / 1048576).ToString());
+                    memoryUsage = (int)(System.Diagnostics.Process.GetCurrentProcess().WorkingSet64 / 1048576);
                     // The process is trimmed only above 20 MiB. A full collection and finalizer
                     // wait come first, so freed memory can be released.
                     if (memoryUsage > 20)
@@ -1146,7 +1140,7 @@ namespace RUN
                     // version detection below.
                     System.IO.FileStream fs = new System.IO.FileStream(strExepath, System.IO.FileMode.Open);
                     System.IO.StreamReader sr = new System.IO.StreamReader(fs, Encoding.GetEncoding("GB2312"));
-                    txtExeJI = sr.ReadToEnd().ToString().Trim();
+                    txtExeJI = sr.ReadToEnd().Trim();
                     sr.Close();
                     fs.Close();
                 }
@@ -1221,28 +1215,28 @@ namespace RUN
                         // If the read fails, the method returns "读取失败！", which matches no prefix
                         // and so maps to 6000. A version string shorter than 3 characters makes
                         // Substring throw, IEvalue stays "", and nothing is written.
-                        string str10 = DuqumorenIEbanben();
-                        if (str10.Substring(0, 3).Contains("7.0"))
+                        string strVersion = DuqumorenIEbanben();
+                        if (strVersion.Substring(0, 3).Contains("7.0"))
                         {
                             IEvalue = "7000";
                         }
-                        else if (str10.Substring(0, 3).Contains("8.0"))
+                        else if (strVersion.Substring(0, 3).Contains("8.0"))
                         {
                             IEvalue = "8888";
                         }
-                        else if (str10.Substring(0, 3).Contains("9.0"))
+                        else if (strVersion.Substring(0, 3).Contains("9.0"))
                         {
                             IEvalue = "9999";
                         }
-                        else if (str10.Substring(0, 3).Contains("10."))
+                        else if (strVersion.Substring(0, 3).Contains("10."))
                         {
                             IEvalue = "10001";
                         }
-                        else if (str10.Substring(0, 3).Contains("11."))
+                        else if (strVersion.Substring(0, 3).Contains("11."))
                         {
                             IEvalue = "11000";
                         }
-                        else if (str10.Contains("Edge"))
+                        else if (strVersion.Contains("Edge"))
                         {
                             IEvalue = "6000";
                         }
@@ -1274,9 +1268,7 @@ namespace RUN
                 try
                 {
                     OperatingSystem os = Environment.OSVersion;
-                    PlatformID pid = os.Platform;
                     int osVersion = os.Version.Major;
-                    int osVsersionMinor = os.Version.Minor;
 
                     if (strQidongname == "ie7")
                     {
@@ -1410,11 +1402,11 @@ namespace RUN
                     try
                     {
                         string registryPath = @"SOFTWARE\Microsoft\Internet Explorer\MAIN\FeatureControl\FEATURE_BROWSER_EMULATION";
-                        string str10 = DuqumorenIEbanbenshuju(appName, registryPath);
+                        string strValue = DuqumorenIEbanbenshuju(appName, registryPath);
                         // The write is skipped when the stored value already matches. A missing
                         // value reads back as the "读取失败！" sentinel, which never equals a numeric
                         // string, so it is always written.
-                        if (str10 != strIEvalue)
+                        if (strValue != strIEvalue)
                         {
                             Microsoft.Win32.Registry.SetValue("HKEY_LOCAL_MACHINE\\SOFTWARE\\Microsoft\\Internet Explorer\\MAIN\\FeatureControl\\FEATURE_BROWSER_EMULATION",
                                 appName, strIEvalue, Microsoft.Win32.RegistryValueKind.DWord);
@@ -1455,8 +1447,7 @@ namespace RUN
                 Microsoft.Win32.RegistryKey rk = Microsoft.Win32.Registry.LocalMachine;
                 using (rk = rk.OpenSubKey(path))
                 {
-                    string str = rk.GetValue(appName1).ToString();
-                    return str.ToString();
+                    return rk.GetValue(appName1).ToString();
                 }
             }
             catch
@@ -1470,28 +1461,28 @@ namespace RUN
         /// </summary>
         public string DuqumorenIEbanben()
         {
-            string Aaa = "";
+            string strVersion = "";
             try
             {
                 Microsoft.Win32.RegistryKey rk = Microsoft.Win32.Registry.LocalMachine;
                 using (rk = rk.OpenSubKey(@"Software\Microsoft\Internet Explorer"))
                 {
-                    Aaa = rk.GetValue("Version").ToString();
-                    return Aaa.ToString();
+                    strVersion = rk.GetValue("Version").ToString();
+                    return strVersion;
                 }
             }
             catch
             {
             }
-            if (Aaa == "")
+            if (strVersion == "")
             {
                 try
                 {
                     Microsoft.Win32.RegistryKey rk = Microsoft.Win32.Registry.LocalMachine;
                     using (rk = rk.OpenSubKey(@"Software\Wow6432Node\Microsoft\Internet Explorer"))
                     {
-                        Aaa = rk.GetValue("Version").ToString();
-                        return Aaa.ToString();
+                        strVersion = rk.GetValue("Version").ToString();
+                        return strVersion;
                     }
                 }
                 catch

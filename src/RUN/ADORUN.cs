@@ -125,7 +125,7 @@ namespace RUN
          * 函數返回值：此函數無返回值
          ******************************************************************************************/
         
-        public void RUN_GetListItem_SID(string GetStr, string SID, string SNmae, ListBox ListBox,int SIDNum)
+        public void RUN_GetListItem_SID(string GetStr, string SID, string SName, ListBox ListBox,int SIDNum)
         {
             // ADRead must already be open and not yet read. When the reader has no rows, exactly
             // one empty item is added.
@@ -143,11 +143,11 @@ namespace RUN
                 // Each Add has its own BeginUpdate and EndUpdate pair, so redrawing is held off
                 // for one item at a time, not for the whole loop.
                 ListBox.BeginUpdate();
-                // The code and name are joined with an empty string, so code "A01" and name
+                // The code and name are joined with nothing between them, so code "A01" and name
                 // "Widget" appear as "A01Widget". A column name the reader lacks makes the indexer
                 // throw IndexOutOfRangeException. Items are appended, so existing entries stay
                 // unless the caller clears the list.
-                ListBox.Items.Add(ADRead[SID].ToString() + "" + ADRead[SNmae].ToString());
+                ListBox.Items.Add(ADRead[SID].ToString() + ADRead[SName].ToString());
                 ListBox.EndUpdate();
             }
         }
@@ -241,7 +241,7 @@ namespace RUN
             {
                 ADRead.Close();
             }
-            (cmd).Dispose();
+            cmd.Dispose();
         }
         #endregion
 
@@ -295,7 +295,7 @@ namespace RUN
                         // DELETE, and also when SET NOCOUNT ON suppresses counts. Such calls
                         // return false even though they ran.
                         int iRows = sqlcmd.ExecuteNonQuery();
-                        flag = (iRows > 0) ? true : false; 
+                        flag = iRows > 0;
                     }
                     catch(Exception exp)
                     {

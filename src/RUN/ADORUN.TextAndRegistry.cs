@@ -118,12 +118,12 @@ namespace RUN
                             // Piece 0 is the text before the first occurrence. Each later piece is
                             // preceded by a fresh choice, so pieces and choices interleave back
                             // into one string.
-                            string[] strArrayGJZ2 = strWenzhangLinshi1.Split('ㄓ');
-                            for (int sgjzag = 0; sgjzag < strArrayGJZ2.Length; sgjzag++)
+                            string[] strArrayWZMB = strWenzhangLinshi1.Split('ㄓ');
+                            for (int sgjzag = 0; sgjzag < strArrayWZMB.Length; sgjzag++)
                             {
                                 if (sgjzag == 0)
                                 {
-                                    strWenzhangLinshi3 = strArrayGJZ2[sgjzag];
+                                    strWenzhangLinshi3 = strArrayWZMB[sgjzag];
                                 }
                                 else
                                 {
@@ -176,7 +176,7 @@ namespace RUN
                                         }
                                         // If anything in this occurrence throws, its piece and
                                         // choice are both dropped from the rebuilt text.
-                                        strWenzhangLinshi3 = strWenzhangLinshi3 + strWordContentSs + strArrayGJZ2[sgjzag];
+                                        strWenzhangLinshi3 = strWenzhangLinshi3 + strWordContentSs + strArrayWZMB[sgjzag];
                                     }
                                     catch
                                     {
@@ -513,12 +513,12 @@ namespace RUN
                             {                           
                                 //换循环替换
                                 string strWenzhangLinshi2 = "";
-                                string[] strArrayGJZ = strWenzhangLinshi.Split('ㄓ');
-                                for (int sgjzag = 0; sgjzag < strArrayGJZ.Length; sgjzag++)
+                                string[] strArrayWZMB = strWenzhangLinshi.Split('ㄓ');
+                                for (int sgjzag = 0; sgjzag < strArrayWZMB.Length; sgjzag++)
                                 {
                                     if (sgjzag == 0)
                                     {
-                                        strWenzhangLinshi2 = strArrayGJZ[sgjzag];
+                                        strWenzhangLinshi2 = strArrayWZMB[sgjzag];
                                     }
                                     else
                                     {
@@ -554,7 +554,7 @@ namespace RUN
                                                     break;
                                                 }
                                             }
-                                            strWenzhangLinshi2 = strWenzhangLinshi2 + strWordContentSs + strArrayGJZ[sgjzag];
+                                            strWenzhangLinshi2 = strWenzhangLinshi2 + strWordContentSs + strArrayWZMB[sgjzag];
                                         }
                                         catch
                                         {
@@ -613,9 +613,9 @@ namespace RUN
                             else if (strN3 == "2")
                             {
                                 //有序替换
-                                string[] strArrayGJZ = strWenzhangLinshi.Split('ㄓ');
+                                string[] strArrayWZMB = strWenzhangLinshi.Split('ㄓ');
                                 int wzmb = temp.Length;
-                                int strGJzengjia = strArrayGJZ.Length;
+                                int strGJzengjia = strArrayWZMB.Length;
                                 // Same padding rule as the top-level mode "2": the list is grown
                                 // only when the slots outnumber the words.
                                 if (strGJzengjia > (wzmb + 1))
@@ -664,11 +664,11 @@ namespace RUN
                                     }
                                 }
                                 string strWenzhangLinshi2 = "";
-                                for (int sgjzag = 0; sgjzag < strArrayGJZ.Length; sgjzag++)
+                                for (int sgjzag = 0; sgjzag < strArrayWZMB.Length; sgjzag++)
                                 {
                                     if (sgjzag == 0)
                                     {
-                                        strWenzhangLinshi2 = strArrayGJZ[sgjzag];
+                                        strWenzhangLinshi2 = strArrayWZMB[sgjzag];
                                     }
                                     else
                                     {
@@ -706,7 +706,7 @@ namespace RUN
                                         catch
                                         {
                                         }
-                                        strWenzhangLinshi2 = strWenzhangLinshi2 + strWordContentSs + strArrayGJZ[sgjzag];
+                                        strWenzhangLinshi2 = strWenzhangLinshi2 + strWordContentSs + strArrayWZMB[sgjzag];
                                     }
                                 }
                                 strWenzhangLinshi9 = strWenzhangLinshi2;
@@ -726,17 +726,17 @@ namespace RUN
         /// upper bound. Returns 0 if b+1 is below a, or if b is int.MaxValue and b+1 overflows.
         /// </summary>
         public int NhuoqusuijiINT(int a, int b) {
-            int strTxt;
+            int intResult;
             try
             {
                 Random ra = new Random(Guid.NewGuid().GetHashCode()); //增加种子
-                strTxt = ra.Next(a, b+1);
+                intResult = ra.Next(a, b+1);
             }
             catch
             {
-                strTxt = 0;
+                intResult = 0;
             }
-            return strTxt;
+            return intResult;
         }
         /// <summary>
         /// String form of NhuoqusuijiINT. Returns 0 if either bound is not an integer or if the
@@ -744,19 +744,19 @@ namespace RUN
         /// </summary>
         public int NhuoqusuijiSTR(string a,string b)
         {
-            int strS;
+            int intResult;
             try
             {
                 Random ra = new Random(Guid.NewGuid().GetHashCode()); //增加种子
                 int aa = int.Parse(a);
                 int bb = int.Parse(b) + 1;
-                strS= ra.Next(aa, bb);
+                intResult= ra.Next(aa, bb);
             }
             catch
             {
-                strS= 0;
+                intResult= 0;
             }
-            return strS;
+            return intResult;
         }
         #endregion
 
